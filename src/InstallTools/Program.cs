@@ -21,7 +21,7 @@ namespace InstallTools
         {
             var api = new Rublon.Sdk.TwoFactor.Rublon(opt.SystemToken, opt.SecretKey, opt.API);
 
-            bool bypass = (opt.FailMode == "bypass") ? true : false;
+            bool bypass = opt.FailMode == "bypass";
 
             var appInit = new AppInit(api, "1.5.0", bypass.ToString(), false.ToString(), opt.SystemToken, opt.SecretKey);
             appInit.Perform();
